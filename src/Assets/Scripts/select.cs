@@ -2,6 +2,11 @@ using UnityEngine;
 using System.Collections.Generic;
 
 public partial class select : MonoBehaviour {
+	public Transform[] selectables;
+	public Texture2D texture;
+	List<Vector3> positionsOnScreen;
+	Vector3 originalPos, finalPos;
+	Rect selectionRect, displayRect;
 	
 	void Start () {
 		positionsOnScreen = new List<Vector3>();
